@@ -34,6 +34,11 @@ public class CodecToolTests
 
         Assert.StartsWith("Example values:\n\tbroker.id=0\n\tnum.network.threads=3\n", Run(page, BackslashEscapeUnescape.SampleString, "Decode"));
         Assert.Equal(@"a\tb\""c\\d\'e\n", Run(page, "a\tb\"c\\d'e\n", "Encode"));
+
+        // An escaped backslash before a letter of another escape stays one backslash and that letter.
+        Assert.Equal(@"C:\new\table", Run(page, @"C:\\new\\table", "Decode"));
+        const string backslashes = @"\\ \b \f \n \r \t \v \' \"" \";
+        Assert.Equal(backslashes, Run(page, Run(page, backslashes, "Encode")!, "Decode"));
     }
 
     [AvaloniaFact]

@@ -67,19 +67,25 @@ public class BackslashEscapeUnescape : Tool
         {
             if (Direction == CodecDirection.Decode)
             {
-                var result = RawString;
-                result = result.Replace("\\\\", "\\");  // Backslash
-                result = result.Replace("\\b", "\b");   // Backspace
-                result = result.Replace("\\f", "\f");   // Form-Feed
-                result = result.Replace("\\n", "\n");   // New-Line
-                result = result.Replace("\\r", "\r");   // Carriage-Return
-                result = result.Replace("\\t", "\t");   // Horizontal-Tab
-                result = result.Replace("\\v", "\v");   // Vertical-Tab 
+                // Escaped backslashes are split off first and joined back last, so no replacement
+                // below reads one of them together with the letter after it.
+                var parts = RawString.Split("\\\\");
+                for (var i = 0; i < parts.Length; i++)
+                {
+                    var result = parts[i];
+                    result = result.Replace("\\b", "\b");   // Backspace
+                    result = result.Replace("\\f", "\f");   // Form-Feed
+                    result = result.Replace("\\n", "\n");   // New-Line
+                    result = result.Replace("\\r", "\r");   // Carriage-Return
+                    result = result.Replace("\\t", "\t");   // Horizontal-Tab
+                    result = result.Replace("\\v", "\v");   // Vertical-Tab 
 
-                result = result.Replace("\\'", "'");    // Used for referencing quotes
-                result = result.Replace("\\\"", "\"");  // Used for referencing quotations
+                    result = result.Replace("\\'", "'");    // Used for referencing quotes
+                    result = result.Replace("\\\"", "\"");  // Used for referencing quotations
+                    parts[i] = result;
+                }
 
-                ResultString = result;
+                ResultString = string.Join("\\", parts);  // Backslash
             }
             else
             {
