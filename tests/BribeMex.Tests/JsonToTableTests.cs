@@ -49,6 +49,9 @@ public class JsonToTableTests
         (columns, rows) = Convert(page, "{\"k\": 1.5}");
         Assert.Equal(new[] { "k" }, columns);
         Assert.Equal(new[] { new[] { "1.5" } }, rows);
+
+        // A date string shows as written, neither quoted nor moved to UTC.
+        Assert.Equal(new[] { "2024-01-15T10:30:00+02:00" }, Convert(page, "[{\"at\": \"2024-01-15T10:30:00+02:00\"}]").Rows.Single());
     }
 
     [AvaloniaFact]

@@ -58,7 +58,8 @@ public class JsonToTable : Tool
         List<JObject> rows;
         try
         {
-            rows = JToken.Parse(input.Text) switch
+            // Date parsing is off so that a date string shows as written, not as a reformatted date.
+            rows = JsonConvert.DeserializeObject<JToken>(input.Text, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }) switch
             {
                 JObject single => new List<JObject> { single },
                 JArray array when array.All(element => element is JObject) => array.Cast<JObject>().ToList(),
