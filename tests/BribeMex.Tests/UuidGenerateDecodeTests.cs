@@ -37,7 +37,7 @@ public class UuidGenerateDecodeTests
     public void SnowflakeIdsIncreaseAndDecodeToATimeAfterTheEpoch()
     {
         var (tool, page) = Ui.Pick<UuidGenerateDecode>(Ui.OpenMainWindow());
-        var epoch = new DateTimeOffset(2024, 1, 1, 0, 0, 0, TimeSpan.Zero);
+        var epoch = new DateTimeOffset(2020, 1, 1, 0, 0, 0, TimeSpan.Zero);
         tool.Epoch = epoch;
         var before = DateTimeOffset.UtcNow;
 
@@ -47,6 +47,12 @@ public class UuidGenerateDecodeTests
         Assert.Equal(ids.Length, ids.Distinct().Count());
         Assert.All(ids, id => Assert.Equal(UuidGenerateDecode.SnowflakeGeneratorId, (id >> 12) & 0x3FF));
         var made = epoch.AddMilliseconds(ids[0] >> 22);
+        Assert.InRange(made, before.AddMilliseconds(-1), DateTimeOffset.UtcNow);
+
+        // The last run's count doesn't carry over to a later epoch: its IDs read against it as now.
+        epoch = new DateTimeOffset(2024, 1, 1, 0, 0, 0, TimeSpan.Zero);
+        tool.Epoch = epoch;
+        made = epoch.AddMilliseconds(long.Parse(Generate(tool, page, 3, "5")[0]) >> 22);
         Assert.InRange(made, before.AddMilliseconds(-1), DateTimeOffset.UtcNow);
     }
 
@@ -59,6 +65,8 @@ public class UuidGenerateDecodeTests
         Assert.Equal("Count must be a positive whole number.", Generate(tool, page, 1, "ten").Single());
         tool.Epoch = DateTimeOffset.UtcNow.AddDays(1);
         Assert.Equal("The epoch of Snowflake IDs must be a date in the past.", Generate(tool, page, 3, "1").Single());
+        tool.Epoch = DateTimeOffset.UtcNow.AddYears(-70);
+        Assert.Equal("The epoch of Snowflake IDs must lie within the last 69 years: 41 bits hold no more milliseconds.", Generate(tool, page, 3, "1").Single());
     }
 
     private static void Decode(Control page, string uuid)

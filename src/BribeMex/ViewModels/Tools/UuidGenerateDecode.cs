@@ -38,6 +38,7 @@ public class UuidGenerateDecode : Tool
     private static readonly (string Name, int Bits)[] V4Layout = { ("random_a", 48), ("ver", 4), ("random_b", 12), ("var", 2), ("random_c", 62) };
     private static readonly (string Name, int Bits)[] V5Layout = { ("sha1_high", 48), ("ver", 4), ("sha1_mid", 12), ("var", 2), ("sha1_low", 62) };
 
+    // Unix milliseconds, not a count from the epoch, so that a new epoch doesn't inherit the last one's count.
     private long _lastSnowflakeMilliseconds = -1;
     private int _snowflakeSequence;
 
@@ -107,6 +108,12 @@ public class UuidGenerateDecode : Tool
             return;
         }
 
+        if (IdTypeIndex == 3 && DateTimeOffset.UtcNow - Epoch!.Value >= TimeSpan.FromMilliseconds(1L << 41))
+        {
+            Generated = "The epoch of Snowflake IDs must lie within the last 69 years: 41 bits hold no more milliseconds.";
+            return;
+        }
+
         var ids = new List<string>(count);
         for (var i = 0; i < count; i++)
         {
@@ -130,7 +137,7 @@ public class UuidGenerateDecode : Tool
     /// </summary>
     private long NextSnowflake(DateTimeOffset epoch)
     {
-        long Now() => (long)(DateTimeOffset.UtcNow - epoch).TotalMilliseconds;
+        long Now() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
         var milliseconds = Math.Max(Now(), _lastSnowflakeMilliseconds);
         if (milliseconds == _lastSnowflakeMilliseconds)
@@ -147,7 +154,7 @@ public class UuidGenerateDecode : Tool
         }
 
         _lastSnowflakeMilliseconds = milliseconds;
-        return milliseconds << 22 | (long)SnowflakeGeneratorId << 12 | (long)_snowflakeSequence;
+        return (milliseconds - epoch.ToUnixTimeMilliseconds()) << 22 | (long)SnowflakeGeneratorId << 12 | (long)_snowflakeSequence;
     }
 
     public void Copy()
