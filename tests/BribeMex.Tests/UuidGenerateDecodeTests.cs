@@ -66,7 +66,7 @@ public class UuidGenerateDecodeTests
         tool.Epoch = DateTimeOffset.UtcNow.AddDays(1);
         Assert.Equal("The epoch of Snowflake IDs must be a date in the past.", Generate(tool, page, 3, "1").Single());
         tool.Epoch = DateTimeOffset.UtcNow.AddYears(-70);
-        Assert.Equal("The epoch of Snowflake IDs must lie within the last 69 years: 41 bits hold no more milliseconds.", Generate(tool, page, 3, "1").Single());
+        Assert.Equal("The epoch of Snowflake IDs must lie within the last 69 years.", Generate(tool, page, 3, "1").Single());
     }
 
     private static void Decode(Control page, string uuid)

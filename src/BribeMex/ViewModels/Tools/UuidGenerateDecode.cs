@@ -110,7 +110,7 @@ public class UuidGenerateDecode : Tool
 
         if (IdTypeIndex == 3 && DateTimeOffset.UtcNow - Epoch!.Value >= TimeSpan.FromMilliseconds(1L << 41))
         {
-            Generated = "The epoch of Snowflake IDs must lie within the last 69 years: 41 bits hold no more milliseconds.";
+            Generated = "The epoch of Snowflake IDs must lie within the last 69 years.";
             return;
         }
 
