@@ -52,6 +52,14 @@ public class RegExpTesterTests
         Ui.Click(page, "↓");
         Assert.Equal($"1/{SampleNumbers.Length}", Count(page));
         Assert.Equal(SampleNumbers[0], editor.SelectedText);
+
+        Ui.Click(page, "↓");
+        Ui.Click(page, "↑");
+        Assert.Equal($"1/{SampleNumbers.Length}", Count(page));
+        Assert.Equal(SampleNumbers[0], editor.SelectedText);
+        Ui.Click(page, "↑");
+        Assert.Equal($"{SampleNumbers.Length}/{SampleNumbers.Length}", Count(page));
+        Assert.Equal(SampleNumbers[^1], editor.SelectedText);
     }
 
     [AvaloniaFact]

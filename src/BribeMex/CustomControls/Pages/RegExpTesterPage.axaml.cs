@@ -23,8 +23,8 @@ public partial class RegExpTesterPage : UserControl
 {
     /// <summary>
     /// Page state: _searchResults holds the matches of the current pattern, _renderer highlights
-    /// them in TextEditor1, and _nextCount is the index of the match the next navigation press
-    /// selects.
+    /// them in TextEditor1, and _nextCount is the index of the shown match, -1 before
+    /// the first navigation press.
     /// </summary>
     private static readonly ILog Logger = LogManager.GetLogger(typeof(RegExpTesterPage));
 
@@ -106,8 +106,8 @@ public partial class RegExpTesterPage : UserControl
                 if (textBox != null && _renderer != null)
                 {
                     _renderer.CurrentResults.Clear();
-                    // Reset so the first press of ↓ selects the first match.
-                    _nextCount = 0;
+                    // Reset so the first press of ↓ selects the first match and of ↑ the last.
+                    _nextCount = -1;
                     textEditor2.Clear();
                     var textArea = textEditor1.TextArea;
                     var searchString = textBox.Text;
@@ -206,7 +206,7 @@ public partial class RegExpTesterPage : UserControl
         base.OnUnloaded(e);
     }
 
-    private int _nextCount;
+    private int _nextCount = -1;
 
     private void FindNextButton_OnClick(object? sender, RoutedEventArgs e)
     {
@@ -215,8 +215,18 @@ public partial class RegExpTesterPage : UserControl
         {
             if (_searchResults != null)
             {
-                // Selects the match at _nextCount first, then advances the index. With 3 matches,
-                // presses show 1/3, 2/3, 3/3, then wrap to 1/3.
+                // Advances the index from the shown match first, then selects the match there.
+                // With 3 matches, presses show 1/3, 2/3, 3/3, then wrap to 1/3.
+                // Count() enumerates the results again on each call.
+                if (_nextCount < _searchResults.Count() - 1)
+                {
+                    _nextCount++;
+                }
+                else
+                {
+                    _nextCount = 0;
+                }
+
                 var index = 0;
                 foreach (var result in _searchResults)
                 {
@@ -234,16 +244,6 @@ public partial class RegExpTesterPage : UserControl
                     }
 
                     index++;
-                }
-
-                // Count() enumerates the results again on each call.
-                if (_nextCount < _searchResults.Count() - 1)
-                {
-                    _nextCount++;
-                }
-                else
-                {
-                    _nextCount = 0;
                 }
             }
         }
@@ -256,8 +256,18 @@ public partial class RegExpTesterPage : UserControl
         {
             if (_searchResults != null)
             {
-                // Uses the same _nextCount as ↓: it selects the match at that index first, then
-                // steps the index back.
+                // Uses the same _nextCount as ↓: it steps the index back from the shown match
+                // first, then selects the match there.
+                if (_nextCount > 0)
+                {
+                    _nextCount--;
+                }
+                else
+                {
+                    // Wraps from the first match to the last, also from none shown yet.
+                    _nextCount = _searchResults.Count() - 1;
+                }
+
                 var index = 0;
                 foreach (var result in _searchResults)
                 {
@@ -275,16 +285,6 @@ public partial class RegExpTesterPage : UserControl
                     }
 
                     index++;
-                }
-
-                if (_nextCount > 0)
-                {
-                    _nextCount--;
-                }
-                else
-                {
-                    // Wraps from the first match to the last, e.g. index 2 with 3 matches.
-                    _nextCount = _searchResults.Count() - 1;
                 }
             }
         }
@@ -318,7 +318,7 @@ public partial class RegExpTesterPage : UserControl
                 if (_renderer != null)
                 {
                     _renderer.CurrentResults.Clear();
-                    _nextCount = 0;
+                    _nextCount = -1;
                     textEditor2.Clear();
                     searchBox.Clear();
                     textEditor1.TextArea.TextView.InvalidateLayer(KnownLayer.Selection);
