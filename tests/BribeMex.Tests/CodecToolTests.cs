@@ -85,6 +85,7 @@ public class CodecToolTests
         Ui.All<ComboBox>(page).Single().SelectedItem = "简体中文(GB18030)";
         Assert.Equal(gb18030 + Environment.NewLine, Run(page, Sample, "Encode"));
         Assert.Equal(Sample, Run(page, gb18030, "Decode"));
+        Assert.Equal("hi", Run(page, "0x68, 0x69", "Decode"));
         Assert.Equal("请使用空格或逗号分隔每个字节（十六进制表示）", Run(page, "0xC40xE3", "Decode"));
     }
 

@@ -65,7 +65,7 @@ public partial class Base64ImageEncodeDecodePage : UserControl
 
         byte[] bytes = new byte[length];
         // The cast to int cannot overflow because length is at most 51,200 here.
-        stream.Read(bytes, 0, (int)length);
+        stream.ReadExactly(bytes, 0, (int)length);
         string base64String = Convert.ToBase64String(bytes);
         return (base64String, bytes);
     }
@@ -87,19 +87,19 @@ public partial class Base64ImageEncodeDecodePage : UserControl
 
                     if (bitmap.PixelSize.Width > imageBorder.Bounds.Width || bitmap.PixelSize.Height > imageBorder.Bounds.Height)
                     {
-                        // Taller bitmaps are capped by the border height. With a 400x300 border
-                        // and a 600x900 bitmap, height is 300 and width is 300 * 0.9 / 900 * 600 =
-                        // 180.
-                        if (bitmap.PixelSize.Height > bitmap.PixelSize.Width)
+                        // Bitmaps taller in shape than the border are capped by the border
+                        // height. With a 400x300 border and a 600x900 bitmap, height is 300 and
+                        // width is 300 * 0.9 / 900 * 600 = 180.
+                        if (bitmap.PixelSize.Height * imageBorder.Bounds.Width > bitmap.PixelSize.Width * imageBorder.Bounds.Height)
                         {
                             image.Height = imageBorder.Bounds.Height;
                             image.Width = imageBorder.Bounds.Height * 0.9 / bitmap.PixelSize.Height * bitmap.PixelSize.Width;
                         }
                         else
                         {
-                            // Wider or square bitmaps are capped by the border width. With a
-                            // 400x300 border and a 1000x500 bitmap, width is 400 and height is 400
-                            // * 0.9 / 1000 * 500 = 180.
+                            // Others are capped by the border width. With a 400x300 border and a
+                            // 1000x500 bitmap, width is 400 and height is 400 * 0.9 / 1000 * 500 =
+                            // 180.
                             image.Width = imageBorder.Bounds.Width;
                             image.Height = imageBorder.Bounds.Width * 0.9 / bitmap.PixelSize.Width * bitmap.PixelSize.Height;
                         }
@@ -111,6 +111,7 @@ public partial class Base64ImageEncodeDecodePage : UserControl
                         image.Height = bitmap.PixelSize.Height;
                     }
 
+                    (image.Source as Bitmap)?.Dispose();
                     image.Source = bitmap;
 
                     if (this.FindControl<TextBlock>(nameof(Base64Info)) is { } base64Info &&
@@ -169,6 +170,7 @@ public partial class Base64ImageEncodeDecodePage : UserControl
 
         if (this.FindControl<Image>(nameof(Image)) is { } image)
         {
+            (image.Source as Bitmap)?.Dispose();
             image.Source = null;
         }
     }

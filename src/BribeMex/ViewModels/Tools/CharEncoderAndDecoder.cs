@@ -140,11 +140,11 @@ public class CharEncoderAndDecoder : Tool
                 string[] bytes;
                 var rawStringTemp = RawString;
                 rawStringTemp = rawStringTemp.Trim();
-                // Spaces take priority over commas, so "0x68, 0x69" splits on spaces and the
-                // pieces keep their trailing commas, which makes Convert.ToByte throw.
+                // Text with spaces is split on spaces and commas both, so "0x68, 0x69" gives
+                // "0x68", an empty piece and "0x69".
                 if (rawStringTemp.Contains(' '))
                 {
-                    bytes = rawStringTemp.Split(' ');
+                    bytes = rawStringTemp.Split(' ', ',');
                 }
                 else if (rawStringTemp.Contains(','))
                 {

@@ -75,7 +75,7 @@ public class IconFontPreviewer : Tool
             // Keyed by glyph id so each glyph appears once; the first code point seen for it is
             // kept.
             var glyphs = new Dictionary<ushort, int>();
-            var typeface = await Task.Run(() =>
+            using var typeface = await Task.Run(() =>
             {
                 var skiaTypeface = SKTypeface.FromFile(fontFile);
                 // A file Skia cannot open yields null and the list is left untouched.
@@ -98,7 +98,7 @@ public class IconFontPreviewer : Tool
             {
                 IconItems.Clear();
                 var size = 30f;
-                var skFont = typeface.ToFont(size);
+                using var skFont = typeface.ToFont(size);
                 var index = 0;
                 foreach (var pair in glyphs)
                 {
@@ -110,7 +110,8 @@ public class IconFontPreviewer : Tool
                         await Task.Delay(10, token);
                         index = 0;
                     }
-                    var path = skFont.GetGlyphPath(pair.Key);
+                    // A glyph Skia has no outline for gives null and is listed with an empty path.
+                    var path = skFont.GetGlyphPath(pair.Key) ?? new SKPath();
                     // Moves the glyph so its bounds start at 0,0, letting each path draw from the
                     // top left of its cell.
                     var translationMatrix = SKMatrix.CreateTranslation(-path.Bounds.Left, -path.Bounds.Top);
@@ -128,8 +129,6 @@ public class IconFontPreviewer : Tool
                         }
                     });
                 }
-
-                typeface.Dispose();
             }
         }
         catch (Exception)
